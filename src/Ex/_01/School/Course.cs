@@ -16,8 +16,7 @@ namespace Ex._01.School
         }
         public Course()
         {
-            var student = new List<Student>();
-            this.students = student;
+            this.students = new List<Student>();
         }
 
         public void AddStudent(Student newStudent)
@@ -31,15 +30,15 @@ namespace Ex._01.School
             this.students.Add(newStudent);
         }
 
-        public void DeleteStudent(Student DeleteStudent)
+        public void DeleteStudent(Student student)
         {
             // Contains and Remove use Student.Equals, so a different instance with the same name
             // and number counts as a match.
-            if (!this.students.Contains(DeleteStudent))
+            if (!this.students.Contains(student))
             {
                 throw new ArgumentException();
             }
-            bool isTrue = this.students.Remove(DeleteStudent);
+            this.students.Remove(student);
         }
     }
 }
