@@ -54,32 +54,20 @@ namespace Ex._01.School
         {
             // Built from the same two fields Equals compares, so students that are equal always
             // get equal hash codes.
-            int h1 = Name.GetHashCode();
-            int h2 = this.number.GetHashCode();
-            int hashCode = h1 ^ h2;
-            return hashCode;
+            return Name.GetHashCode() ^ this.number.GetHashCode();
 
         }
         public override bool Equals(object obj)
         {
-            Student student2 = obj as Student;
-            bool haveSameReference = !(student2 == null);
+            Student other = obj as Student;
 
-            if (!haveSameReference)
+            if (other == null)
             {
                 return false;
             }
 
             // Two students are equal only when both name and number match, compared by value.
-            bool haveSameValue = Name.Equals(student2.Name) && this.number.Equals(student2.number);
-
-            if (haveSameValue)
-            {
-                return true;
-            }
-
-
-            return false;
+            return Name.Equals(other.Name) && this.number.Equals(other.number);
         }
     }
 }
