@@ -9,16 +9,16 @@ namespace Microsoft.VisualStudio.Coverage
         internal static readonly ulong[] m_vscov;
 
         [DllImport("VSCover100", CharSet=CharSet.Auto, EntryPoint="VSCoverRegisterAssembly"), SuppressUnmanagedCodeSecurity]
-        public static extern uint VSCoverRegisterAssembly(ulong[] ID, string guidString);
+        public static extern uint VSCoverRegisterAssembly(ulong[] vsCovData, string assemblyId);
         public static void Register()
         {
             // Skips the native call after a successful registration.
             if (!m_Registered)
             {
-                uint num = VSCoverRegisterAssembly(m_vscov, "ca863e7d-dcbb-4479-81b0-e2758670ecb0");
+                uint retval = VSCoverRegisterAssembly(m_vscov, "ca863e7d-dcbb-4479-81b0-e2758670ecb0");
                 // Registration counts as done unless the native call returns 0xFFFFFFFF; on that
                 // value a later Register call retries.
-                m_Registered = ~num != 0;
+                m_Registered = ~retval != 0;
             }
         }
     }

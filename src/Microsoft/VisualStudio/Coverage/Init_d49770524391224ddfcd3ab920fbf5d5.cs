@@ -8,7 +8,7 @@ namespace Microsoft.VisualStudio.Coverage
         [System.Runtime.InteropServices.DllImportAttribute(@"VSCover100", EntryPoint = @"VSCoverRegisterAssembly",
     CharSet = System.Runtime.InteropServices.CharSet.Auto)]
         [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-        public static extern uint VSCoverRegisterAssembly(ulong[] symbols, string guid);
+        public static extern uint VSCoverRegisterAssembly(ulong[] vsCovData, string assemblyId);
 
         public static void Register()
         {
